@@ -1,0 +1,6 @@
+namespace BusinessObjects.Security
+{
+    public class PermissionInSite : BusinessObject
+    {
+    }
+}
