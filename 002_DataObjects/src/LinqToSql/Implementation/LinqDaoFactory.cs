@@ -1,4 +1,3 @@
-using DataObjects.Implementation;
 using DataObjects.StandardInterfaces.CMS.Products;
 
 namespace DataObjects.LinqToSql.Implementation

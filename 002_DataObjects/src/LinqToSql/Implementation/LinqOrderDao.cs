@@ -7,7 +7,7 @@ namespace DataObjects.LinqToSql.Implementation
   using BusinessObjects.BusinessCMS.BusinessProducts;
 
   using DataObjects.StandardInterfaces.CMS.Products;
-  using DataObjects.LinqtoSql;
+  using DataObjects.LinqToSql;
 
   using DataObjects.LinqToSql.ModelMapper;
 

@@ -5,8 +5,9 @@ using System.Linq;
 using BusinessObjects.BusinessCMS.BusinessProducts;
 
 using DataObjects.StandardInterfaces.CMS.Products;
-using DataObjects.LinqtoSql;
-using System.Linq.Dynamic;
+using DataObjects.LinqToSql;
+using DataObjects.EntityFramework;
+using System.Linq.Dynamic.Core;
 using DataObjects.LinqToSql.ModelMapper;
 
 namespace DataObjects.LinqToSql.Implementation

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using BusinessObjects.Security;
-using BusinessObjects.BusinessConstants;
 
 namespace DataObjects.StandardInterfaces.Security
 {

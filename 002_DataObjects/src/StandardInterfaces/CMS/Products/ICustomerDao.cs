@@ -1,0 +1,6 @@
+namespace DataObjects.StandardInterfaces.CMS.Products
+{
+	public interface ICustomerDao
+	{
+	} // End Interface
+}
