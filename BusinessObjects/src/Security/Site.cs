@@ -42,11 +42,11 @@ namespace BusinessObjects.Security
 
         #region Propiedades del objeto
 
-        private int strId;
+        private int intId;
         public int Id
         {
-            get { return strId; }
-            set { strId = value; }
+            get { return intId; }
+            set { intId = value; }
         }
 
         private string strTitle;
@@ -70,32 +70,32 @@ namespace BusinessObjects.Security
             set { strPath = value; }
         }
 
-        private int? strParentId;
+        private int? intParentId;
         public int? ParentId
         {
-            get { return strParentId; }
-            set { strParentId = value; }
+            get { return intParentId; }
+            set { intParentId = value; }
         }
 
-        private int strOrder;
+        private int intOrder;
         public int Order
         {
-            get { return strOrder; }
-            set { strOrder = value; }
+            get { return intOrder; }
+            set { intOrder = value; }
         }
 
-        private bool? strStatus;
+        private bool? blnStatus;
         public bool? Status
         {
-            get { return strStatus; }
-            set { strStatus = value; }
+            get { return blnStatus; }
+            set { blnStatus = value; }
         }
 
-        private bool? strIsGroup;
+        private bool? blnIsGroup;
         public bool? IsGroup
         {
-            get { return strIsGroup; }
-            set { strIsGroup = value; }
+            get { return blnIsGroup; }
+            set { blnIsGroup = value; }
         }
 
         private List<RoleInSite> objRoleInSites;
