@@ -41,11 +41,9 @@ namespace DataObjects.LinqToSql.Implementation
     }
     public List<Product> SearchProducts(string productName, double priceFrom, double priceThru, string sortExpression)
     {
-      List<Product> list;
-
       using (var dataContext = DataContextFactory.CreateContext())
       {
-        IQueryable<ProductEntity> prods = dataContext.ProductEntities.AsQueryable();
+        IQueryable<ProductEntity> prods = dataContext.ProductEntities;
 
         // A null or empty name skips the filter; otherwise it is a prefix match on the name.
         if (!String.IsNullOrEmpty(productName))
@@ -57,10 +55,8 @@ namespace DataObjects.LinqToSql.Implementation
           prods = prods.Where(p => p.UnitPrice >= (decimal)priceFrom && p.UnitPrice <= (decimal)priceThru);
 
         // Materialize before the using block disposes the context.
-        list = prods.OrderBy(sortExpression).Select(p => Mapper.Map(p)).ToList();
+        return prods.OrderBy(sortExpression).Select(p => Mapper.Map(p)).ToList();
       }
-
-      return list;
     }
 	}
 }
